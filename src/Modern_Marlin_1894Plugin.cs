@@ -1,12 +1,16 @@
 using System.IO;
 using System.Reflection;
 using BepInEx;
+using BepInEx.Logging;
 using HarmonyLib;
 using OtherLoader;
 
 namespace BRAMETIA.Modern_Marlin_1894;
 
 public partial class Modern_Marlin_1894Plugin : BaseUnityPlugin {
+
+    internal static string BasePath;
+    internal new static ManualLogSource Logger;
 
     /// <summary>
     /// BasePath is the folder holding this assembly, which is where the bundled asset pack is
